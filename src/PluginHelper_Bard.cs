@@ -7,6 +7,9 @@ using AEAssist;
 
 public partial class PluginHelper_Bard : IPluginHelper_Bard, IBasePluginHelper, IDisposable
 {
+    private IJobGauges _jobGauges;
+    private BRDGauge _brdGauge;
+
     public PluginHelper_Bard()
     {
         _jobGauges = PluginInterface.Service.JobGauges;
@@ -48,4 +51,6 @@ public partial class PluginHelper_Bard : IPluginHelper_Bard, IBasePluginHelper, 
     {
         return _brdGauge.SoulVoice;
     }
+
+    public void Dispose() { }
 }

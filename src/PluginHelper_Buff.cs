@@ -241,4 +241,6 @@ public class PluginHelper_Buff : IPluginHelper_Buff, IBasePluginHelper, IDisposa
 
         return 0;
     }
+
+    public void Dispose() { }
 }

@@ -6,6 +6,9 @@ using AEAssist;
 
 public partial class PluginHelper_Dancer : IPluginHelper_Dancer, IBasePluginHelper, IDisposable
 {
+    private IJobGauges _jobGauges;
+    private DNCGauge _dncGauge;
+
     public PluginHelper_Dancer()
     {
         _jobGauges = PluginInterface.Service.JobGauges;
@@ -38,4 +41,6 @@ public partial class PluginHelper_Dancer : IPluginHelper_Dancer, IBasePluginHelp
         // Raw gauge count, passed through without range checks.
         return _dncGauge.CompletedSteps;
     }
+
+    public void Dispose() { }
 }

@@ -6,6 +6,13 @@ using AEAssist;
 
 public partial class PluginHelper_DarkKnight : IPluginHelper_DarkKnight, IBasePluginHelper, IDisposable
 {
+    private IJobGauges _jobGauges;
+    private DRKGauge _drkGauge;
+    private int _blood;
+    private int _darksideTimeRemaining;
+    private bool _hasDarkArts;
+    private int _shadowTimeRemaining;
+
     public PluginHelper_DarkKnight()
     {
         _jobGauges = PluginInterface.Service.JobGauges;
@@ -44,4 +51,6 @@ public partial class PluginHelper_DarkKnight : IPluginHelper_DarkKnight, IBasePl
         _hasDarkArts = _drkGauge.HasDarkArts;
         _shadowTimeRemaining = _drkGauge.ShadowTimeRemaining;
     }
+
+    public void Dispose() { }
 }

@@ -7,6 +7,9 @@ using AEAssist;
 
 public partial class PluginHelper_GunBreaker : IPluginHelper_GunBreaker, IBasePluginHelper, IDisposable
 {
+    private IJobGauges _jobGauges;
+    private GNBGauge _gnbGauge;
+
     public PluginHelper_GunBreaker()
     {
         _jobGauges = PluginInterface.Service.JobGauges;
@@ -24,4 +27,6 @@ public partial class PluginHelper_GunBreaker : IPluginHelper_GunBreaker, IBasePl
         // Returns the gauge's memory address, not a gauge value.
         get { return _gnbGauge.Address; }
     }
+
+    public void Dispose() { }
 }

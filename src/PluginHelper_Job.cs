@@ -9,4 +9,6 @@ public class PluginHelper_Job : IPluginHelper_Job, IBasePluginHelper, IDisposabl
         // Reads Core.Me on every call, so nothing is cached here.
         return Core.Me.CurrentJob;
     }
+
+    public void Dispose() { }
 }

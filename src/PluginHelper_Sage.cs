@@ -3,11 +3,13 @@ using Dalamud.Game.ClientState.JobGauge.Types;
 using Dalamud.Plugin.Services;
 using AEAssist;
 using AEAssistInterface.Interface;
-using Lumina.Extensions;
 using AEAssist.Define;
 
 public partial class PluginHelper_Sage : IPluginHelper_Sage, IBasePluginHelper, IDisposable
 {
+    private IJobGauges _jobGauges;
+    private SGEGauge _sgeGauge;
+
     public PluginHelper_Sage()
     {
         _jobGauges = PluginInterface.Service.JobGauges;
@@ -34,4 +36,6 @@ public partial class PluginHelper_Sage : IPluginHelper_Sage, IBasePluginHelper, 
     {
         return _sgeGauge.Eukrasia;
     }
+
+    public void Dispose() { }
 }

@@ -4,11 +4,13 @@ using Dalamud.Plugin.Services;
 using AEAssist;
 using AEAssistInterface.Interface;
 using Dalamud.Game.ClientState.JobGauge.Enums;
-using Lumina.Extensions;
 
 
 public partial class PluginHelper_Scholar : IPluginHelper_Scholar, IBasePluginHelper, IDisposable
 {
+    private IJobGauges _jobGauges;
+    private SCHGauge _schGauge;
+
     public PluginHelper_Scholar()
     {
         _jobGauges = PluginInterface.Service.JobGauges;
@@ -46,4 +48,6 @@ public partial class PluginHelper_Scholar : IPluginHelper_Scholar, IBasePluginHe
 
         return false;
     }
+
+    public void Dispose() { }
 }

@@ -11,6 +11,8 @@ namespace AEAssist.PluginInterface
 {
     public partial class PluginHelper_Icon : IPluginHelper_Icon
     {
+        private Dictionary<string, TextureWrap> AllTextures;
+
         /// <summary>
         /// Loads every png under Resources in the current directory, subfolders included, keyed by
         /// full file path. Creating the folder first keeps GetFiles from throwing when it is
@@ -53,13 +55,14 @@ namespace AEAssist.PluginInterface
         }
 
         /// <summary>
-        /// Keys are absolute paths with backslashes, so forward slashes are swapped before the
-        /// lookup. Example: "Resources/a.png" looks up &lt;current dir&gt;\Resources\a.png.
+        /// Keys are absolute paths with the platform's separator, so forward slashes are swapped
+        /// for it before the lookup. Example: on Windows "Resources/a.png" looks up
+        /// &lt;current dir&gt;\Resources\a.png.
         /// </summary>
         public bool TryGetTexture(string relativePath, out TextureWrap? textureWrap)
         {
             var fullPath = Path.Combine(Environment.CurrentDirectory, relativePath);
-            fullPath = fullPath.Replace('/', '\\');
+            fullPath = fullPath.Replace('/', Path.DirectorySeparatorChar);
             return AllTextures.TryGetValue(fullPath, out textureWrap);
         }
     }

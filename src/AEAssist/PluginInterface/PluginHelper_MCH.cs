@@ -7,6 +7,9 @@ namespace AEAssist.PluginInterface
 {
     public partial class PluginHelper_MCH : IPluginHelper_MCH
     {
+        private JobGauges _jobGauges;
+        private MCHGauge _jobGauge;
+
         /// <summary>
         /// Fetches the gauge once here, and all the getters read from it.
         /// </summary>

@@ -2,17 +2,15 @@ using System.Collections.Generic;
 using AEAssist.Helper;
 using AEAssistInterface.Define;
 using AEAssistInterface.Interface;
-using Dalamud.Game.Text.SeStringHandling.Payloads;
 using Dalamud.Logging;
-using FFXIVClientStructs.FFXIV.Client.System.String;
-using FFXIVClientStructs.FFXIV.Client.UI.Info;
-using ImGuiNET;
-using FFXIVClientStructs.Stdcpp;
 
 namespace AEAssist.PluginInterface
 {
     public partial class PluginHelper_Macro : IPluginHelper_Macro
     {
+        private Dictionary<string, MacroItem> Name2CachedShared;
+        private Dictionary<string, MacroItem> Name2CachedIndiv;
+
         /// <summary>
         /// Both caches start empty and are keyed by macro name, one for shared macros and one for
         /// individual macros.

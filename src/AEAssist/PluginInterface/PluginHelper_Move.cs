@@ -3,12 +3,14 @@ using Dalamud.Game.ClientState.Objects.Types;
 using AEAssist.Interface;
 using AEAssist.Helper;
 using System.Numerics;
-using AEAssist.Common;
 
 namespace AEAssist.PluginInterface
 {
     public partial class PluginHelper_Move : IPluginHelper_Move
     {
+        private Vector3 _lastPos;
+        private bool isMoving;
+
         /// <summary>
         /// Throws when there is no local player at construction time.
         /// </summary>

@@ -5,6 +5,8 @@ namespace AEAssist.PluginInterface
 {
     public partial class PluginHelper_Ninja : IPluginHelper_Ninja
     {
+        private NINGauge _jobGauge;
+
         /// <summary>
         /// Fetches the gauge once here, and the properties below read from it.
         /// </summary>

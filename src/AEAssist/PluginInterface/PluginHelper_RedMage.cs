@@ -1,3 +1,4 @@
+using Dalamud.Game.ClientState.JobGauge;
 using Dalamud.Game.ClientState.JobGauge.Types;
 using AEAssistInterface.Interface;
 
@@ -5,6 +6,9 @@ namespace AEAssist.PluginInterface
 {
     public partial class PluginHelper_RedMage : IPluginHelper_RedMage
     {
+        private JobGauges _jobGauges;
+        private RDMGauge _rdmGauge;
+
         /// <summary>
         /// Fetches the gauge once here, and every mana getter reads from it.
         /// </summary>

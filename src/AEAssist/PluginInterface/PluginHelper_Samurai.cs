@@ -1,3 +1,4 @@
+using Dalamud.Game.ClientState.JobGauge;
 using Dalamud.Game.ClientState.JobGauge.Types;
 using AEAssistInterface.Interface;
 
@@ -5,6 +6,9 @@ namespace AEAssist.PluginInterface
 {
     public partial class PluginHelper_Samurai : IPluginHelper_Samurai
     {
+        private JobGauges _jobGauges;
+        private SAMGauge _samGauge;
+
         /// <summary>
         /// Fetches the gauge once here, and every getter below reads from it.
         /// </summary>

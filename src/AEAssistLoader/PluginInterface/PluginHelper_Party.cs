@@ -2,7 +2,6 @@ using AEAssist;
 using AEAssist.PluginInterface;
 using Dalamud.Game.ClientState.Conditions;
 using Dalamud.Game.ClientState.Objects.SubKinds;
-using Dalamud.Game.ClientState.Party;
 using FFXIVClientStructs.FFXIV.Client.Game.Object;
 using System;
 using System.Collections.Generic;
@@ -12,6 +11,9 @@ namespace AEAssistLoader.PluginInterface
     public partial class PluginHelper_Party : IPluginHelper_Party
 
     {
+        private string[] Placeholders;
+        private Dictionary<int, uint> PartyList;
+
         public PluginHelper_Party()
         {
             Placeholders = new string[]

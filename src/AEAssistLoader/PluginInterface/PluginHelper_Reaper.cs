@@ -5,6 +5,8 @@ namespace AEAssistLoader.PluginInterface
 {
     public partial class PluginHelper_Reaper : IPluginHelper_Reaper
     {
+        private RPRGauge _jobGauge;
+
         /// <summary>
         /// Fetches the gauge once here, and every property below reads from it.
         /// </summary>

@@ -6,6 +6,8 @@ namespace AEAssistLoader.PluginInterface
 {
     public partial class PluginHelper_Summoner : IPluginHelper_Summoner
     {
+        private SMNGauge _jobGauge;
+
         public PluginHelper_Summoner()
         {
             _jobGauge = AEAssist.PluginInterface.Service.JobGauges.Get<SMNGauge>();

@@ -5,6 +5,8 @@ namespace AEAssistLoader.PluginInterface;
 
 public partial class PluginHelper_Warrior : IPluginHelper_Warrior
 {
+    private WARGauge _jobGauge;
+
     /// <summary>
     /// Fetches the gauge once, and BeastGauge reads from it.
     /// </summary>

@@ -5,6 +5,8 @@ namespace AEAssistLoader.PluginInterface
 {
     public partial class PluginHelper_WhiteMage : IPluginHelper_WhiteMage
     {
+        private WHMGauge _jobGauge;
+
         /// <summary>
         /// Fetches the gauge once here, and Lily and BloodLily read from it on each call.
         /// </summary>

@@ -1,0 +1,9 @@
+namespace AEAssist
+{
+    public enum CombatRole
+    {
+        Tank,
+        Healer,
+        DPS
+    }
+}

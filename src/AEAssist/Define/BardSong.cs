@@ -1,0 +1,10 @@
+namespace AEAssist.Define
+{
+    public enum BardSong
+    {
+        None,
+        ArmysPaeon,
+        MagesBallade,
+        WanderersMinue
+    }
+}

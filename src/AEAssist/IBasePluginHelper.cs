@@ -1,0 +1,6 @@
+namespace AEAssist
+{
+    public interface IBasePluginHelper
+    {
+    }
+}

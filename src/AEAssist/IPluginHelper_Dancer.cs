@@ -1,0 +1,15 @@
+namespace AEAssist
+{
+    public interface IPluginHelper_Dancer
+    {
+        int Esprit();
+
+        int FourFoldFeathers();
+
+        bool IsDancing();
+
+        uint NextStep();
+
+        int CompleteSteps();
+    }
+}

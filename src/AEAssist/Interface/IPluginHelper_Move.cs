@@ -1,0 +1,9 @@
+namespace AEAssist.Interface
+{
+    public interface IPluginHelper_Move
+    {
+        bool IsMoving();
+
+        void Update();
+    }
+}

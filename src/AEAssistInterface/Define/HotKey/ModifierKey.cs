@@ -1,0 +1,10 @@
+namespace AEAssistInterface.Define.HotKey
+{
+    public enum ModifierKey
+    {
+        None,
+        Control,
+        Shift,
+        Alt
+    }
+}

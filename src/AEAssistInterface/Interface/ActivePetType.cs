@@ -1,0 +1,12 @@
+namespace AEAssistInterface.Interface
+{
+    public enum ActivePetType
+    {
+        None,
+        Garuda,
+        Ifrit,
+        Titan,
+        Pheonix,
+        Bahumut
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace AEAssistInterface.Interface
+{
+    public interface IPluginHelper_GunBreaker
+    {
+        byte Ammo { get; }
+
+        byte AmmoComboStep { get; }
+
+        IntPtr b { get; }
+    }
+}

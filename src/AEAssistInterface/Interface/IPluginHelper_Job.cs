@@ -1,0 +1,9 @@
+using AEAssist;
+
+namespace AEAssistInterface.Interface
+{
+    public interface IPluginHelper_Job
+    {
+        Jobs GetCurrJob();
+    }
+}

@@ -1,0 +1,6 @@
+namespace AEAssistInterface.Interface
+{
+    public interface IPluginHelper_Macro
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace AEAssistInterface.Interface
+{
+    public interface IPluginHelper_RedMage
+    {
+        int WhiteMana();
+
+        int BlackMana();
+
+        int ManaStacks();
+    }
+}

@@ -1,0 +1,7 @@
+namespace AEAssistInterface.Interface
+{
+    public interface IPluginHelper_Warrior
+    {
+        int BeastGauge { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AEAssistInterface.Interface
+{
+    public interface IPluginHelper_WhiteMage
+    {
+        int Lily();
+
+        int BloodLily();
+    }
+}
