@@ -23,7 +23,7 @@ public partial class PluginHelper_GunBreaker : IPluginHelper_GunBreaker, IBasePl
     public byte AmmoComboStep {
         get { return _gnbGauge.AmmoComboStep; }
     }
-    public IntPtr b {
+    public IntPtr Address {
         // Returns the gauge's memory address, not a gauge value.
         get { return _gnbGauge.Address; }
     }

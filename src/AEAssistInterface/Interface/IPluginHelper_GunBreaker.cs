@@ -8,6 +8,6 @@ namespace AEAssistInterface.Interface
 
         byte AmmoComboStep { get; }
 
-        IntPtr b { get; }
+        IntPtr Address { get; }
     }
 }
