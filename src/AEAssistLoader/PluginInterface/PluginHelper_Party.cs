@@ -71,9 +71,9 @@ namespace AEAssistLoader.PluginInterface
                 {
                     // Only the second character is read, so "<1>" gives 1. A string shorter than
                     // two characters throws and ends in the catch below.
-                    if (uint.TryParse(pronoun.Substring(1, 1), out var num))
+                    if (uint.TryParse(pronoun.Substring(1, 1), out var playerNumber))
                     {
-                        var num2 = 0;
+                        var playerCount = 0;
                         foreach (var item in Service.ObjectTable)
                         {
                             if (item is not PlayerCharacter playerCharacter)
@@ -81,8 +81,8 @@ namespace AEAssistLoader.PluginInterface
                                 continue;
                             }
 
-                            num2++;
-                            if (num2 == num)
+                            playerCount++;
+                            if (playerCount == playerNumber)
                             {
                                 return (GameObject*)playerCharacter.Address;
                             }
@@ -125,7 +125,7 @@ namespace AEAssistLoader.PluginInterface
         /// </summary>
         private static unsafe GameObject* GetRolePlaceholder(CombatRole role, int pos)
         {
-            int num = 0;
+            int roleCount = 0;
             foreach (var item in Service.ObjectTable)
             {
                 if (!(item is PlayerCharacter playerCharacter))
@@ -135,8 +135,8 @@ namespace AEAssistLoader.PluginInterface
 
                 if (PartyHelp.GetRole(playerCharacter) == role)
                 {
-                    num++;
-                    if (num == pos)
+                    roleCount++;
+                    if (roleCount == pos)
                     {
                         return (GameObject*)playerCharacter.Address;
                     }
