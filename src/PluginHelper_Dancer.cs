@@ -33,7 +33,7 @@ public partial class PluginHelper_Dancer : IPluginHelper_Dancer, IBasePluginHelp
     public uint NextStep()
     {
         // The step comes back as a raw number, so callers compare numeric ids rather than an enum.
-        return (uint)_dncGauge.NextStep;
+        return _dncGauge.NextStep;
     }
 
     public int CompleteSteps()

@@ -36,11 +36,10 @@ namespace AEAssist.PluginInterface
         {
             // The item id is offset by 1000000, and the local player is the target. Throws when
             // there is no local player.
-            bool@bool = ActionManager.Instance()->UseAction(ActionType.Item
+            return ActionManager.Instance()->UseAction(ActionType.Item
                 , itemId + 1000000
-                , (long) Service.ClientState.LocalPlayer!.ObjectId
+                , Service.ClientState.LocalPlayer!.ObjectId
             );
-            return @bool;
         }
     }
 }
