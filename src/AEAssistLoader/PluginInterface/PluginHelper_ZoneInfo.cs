@@ -44,12 +44,12 @@ namespace AEAssistLoader.PluginInterface
         public static void Init(DataManager dataManager)
         {
             ExcelSheet<TerritoryType>
-                layout_TerritoryType = dataManager.GetExcelSheet<TerritoryType>()!;
+                territoryTypeSheet = dataManager.GetExcelSheet<TerritoryType>()!;
 
-            ExcelSheet<ContentFinderCondition> layoutContentFinderConditions =
+            ExcelSheet<ContentFinderCondition> contentFinderConditionSheet =
                 dataManager.GetExcelSheet<ContentFinderCondition>()!;
 
-            ExcelSheet<Map> layout_Map = dataManager.GetExcelSheet<Map>()!;
+            ExcelSheet<Map> mapSheet = dataManager.GetExcelSheet<Map>()!;
 
             mZoneInfoDict.Clear();
             mTerritoryTypeIDToContentFinderIDDict.Clear();
@@ -59,8 +59,7 @@ namespace AEAssistLoader.PluginInterface
             mZoneInfoDict[0] = ZoneInfo.Unknown;
             mTerritoryTypeIDToContentFinderIDDict[0] = 0;
 
-            List<TerritoryType> listTerritoryTypes = layout_TerritoryType.ToList<TerritoryType>();
-            foreach (TerritoryType territoryType in listTerritoryTypes)
+            foreach (TerritoryType territoryType in territoryTypeSheet)
             {
                 // Each content finder id is stored once. Later territory rows sharing it are
                 // skipped, along with their territory mapping. Id 0 is already present, so
@@ -79,15 +78,15 @@ namespace AEAssistLoader.PluginInterface
                 }
 
 
-                ContentFinderCondition contentFinderCondition =
-                    layoutContentFinderConditions.GetRow((uint) (ushort) territoryType.ContentFinderCondition.Row)!;
+                ContentFinderCondition? contentFinderCondition =
+                    contentFinderConditionSheet.GetRow((ushort) territoryType.ContentFinderCondition.Row);
                 if (contentFinderCondition == null)
                 {
                     continue;
                 }
 
                 // filter out all duty instances that are not trusts, raids, variants or pvp like a mob hunt
-                if ((contentFinderCondition!.ContentLinkType <= 0 || contentFinderCondition!.ContentLinkType >= 3) &&
+                if ((contentFinderCondition.ContentLinkType <= 0 || contentFinderCondition.ContentLinkType >= 3) &&
                     !mBodgeIncludeContentFinderConditionIDs.Contains((ushort) territoryType.ContentFinderCondition.Row))
                 {
                     continue;
@@ -96,7 +95,7 @@ namespace AEAssistLoader.PluginInterface
                 if (!mZoneInfoDict.ContainsKey((ushort) territoryType.ContentFinderCondition.Row))
                 {
                     // capitalize first letter
-                    string zoneName = contentFinderCondition!.Name.ToString().Trim();
+                    string zoneName = contentFinderCondition.Name.ToString().Trim();
                     // Guards the substring against an empty name. Example: "the Aery" becomes "The
                     // Aery".
                     if (zoneName.Length > 0)
@@ -123,10 +122,9 @@ namespace AEAssistLoader.PluginInterface
             }
 
             // build map id dictionary
-            List<Map> listMaps = layout_Map.ToList();
             // Every map sharing a base name goes into one list, so one zone can yield several
             // MapInfo entries.
-            foreach (Map map in listMaps)
+            foreach (Map map in mapSheet)
             {
                 // remove the letters after the slash
                 string mapBaseName = map.Id.ToString().Split('/')[0];
